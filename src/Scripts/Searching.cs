@@ -1,0 +1,15 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Prime31;
+
+public partial class Searching : MonoBehaviour {
+
+
+	void Update(){		
+		 
+		if (Time.time - lastAdShow > 30) {			
+			AppodealInitialize.Show ();
+			lastAdShow = Time.time;
+		}
+	}
+}

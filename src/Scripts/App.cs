@@ -5,6 +5,7 @@ using GooglePlayGames.BasicApi;
 using Prime31;
 
 public partial class App : MonoBehaviour {
+	public GameObject Menu, Searching;
 
     void Start() {
 

@@ -3,6 +3,7 @@ using UnityEngine.SceneManagement;
 using Prime31;
 
 public partial class Searching : MonoBehaviour {
+	float lastAdShow;
 
 
 	void Update(){		

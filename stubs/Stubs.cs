@@ -1,4 +1,4 @@
-// Plain stand-ins for Unity, Google Play Games and Flurry: only what the scripts call.
+// Plain stand-ins for Unity, Google Play Games, Flurry and Appodeal: only what the scripts call.
 namespace UnityEngine {
 	public class MonoBehaviour {}
 	public class GameObject {
@@ -21,4 +21,9 @@ namespace Prime31 {
 		public static void startSession (string apiKey, bool crashReporting){}
 		public static void logEvent (string eventName){ System.Console.WriteLine (eventName); }
 	}
+}
+public static class Appodeal {
+	public const int INTERSTITIAL = 1;
+	public static void initialize (string appKey, int adTypes){}
+	public static void show (int adType){ System.Console.WriteLine ("ad"); }
 }
